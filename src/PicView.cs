@@ -1,0 +1,263 @@
+using Microsoft.VisualBasic.CompilerServices;
+using System;
+using System.Diagnostics;
+using System.Drawing;
+using System.Windows.Forms;
+
+namespace Jupiter_Reasearch_Suite
+{
+    public partial class PicView : Form
+    {
+        // Fields
+        private Rectangle selection;
+        private bool down;
+        private OpenFileDialog filedialog;
+        private Bitmap bitmap;
+        private Color selectionColor;
+        private int borderSize;
+        // Methods
+        private void Button1_Click(object sender, EventArgs e)
+        {
+            // The dialog is created here rather than taken from PrintDialog1, so settings chosen
+            // in it do not persist between clicks.
+            PrintDialog dialog1 = new PrintDialog();
+
+            try
+            {
+                PrintDialog dialog2 = dialog1;
+                dialog2.ShowDialog();
+                // This stores "True" or "False" from the dialog's print-to-file option in the
+                // picture box's Text.
+                PictureBox1.Text = Conversions.ToString(dialog2.PrintToFile);
+            }
+            catch (Exception exception1)
+            {
+                // Any exception from the dialog is recorded with ProjectData and then cleared, so
+                // the click ends silently.
+                Exception exc = exception1;
+                ProjectData.SetProjectError(exc);
+                Exception exception = exc;
+                ProjectData.ClearProjectError();
+            }
+        }
+
+        /// <summary>
+        /// This parameterless overload is the one that does the work, called through
+        /// OnBackgroundButtonClick. The event overload is also attached and stays empty.
+        /// </summary>
+        private void backgroundButton_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void backgroundButton_Click()
+        {
+            if (ColorDialog1.ShowDialog() == DialogResult.OK)
+            {
+                PictureBox1.BackColor = ColorDialog1.Color;
+            }
+        }
+
+        private void Button3_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void Button3_KeyDown(object sender, KeyEventArgs e)
+        {
+        }
+
+        /// <summary>
+        /// The down flag is true only while the mouse button is held on Button3.
+        /// </summary>
+        private void Button3_MouseDown(object sender, MouseEventArgs e)
+        {
+            this.down = true;
+        }
+
+        private void Button3_MouseUp(object sender, MouseEventArgs e)
+        {
+            this.down = false;
+        }
+
+        /// <summary>
+        /// This runs from CheckBox2's CheckedChanged, just before CheckBox2_CheckedChanged. It
+        /// tests CheckBox2, not CheckBox1, and the later handler always overwrites its SizeMode.
+        /// </summary>
+        private void CheckBox1_CheckedChanged()
+        {
+            if (this.CheckBox2.Checked)
+            {
+                this.PictureBox1.SizeMode = PictureBoxSizeMode.StretchImage;
+            }
+            else
+            {
+                this.PictureBox1.SizeMode = PictureBoxSizeMode.Normal;
+            }
+        }
+
+        private void CheckBox2_CheckedChanged()
+        {
+            if (this.CheckBox2.Checked)
+            {
+                this.PictureBox1.SizeMode = PictureBoxSizeMode.CenterImage;
+            }
+            else
+            {
+                this.PictureBox1.SizeMode = PictureBoxSizeMode.Normal;
+            }
+        }
+
+        /// <summary>
+        /// The size-mode boxes do not clear each other. The last box toggled decides SizeMode, and
+        /// unticking any of them returns it to Normal even if another box is still ticked.
+        /// </summary>
+        private void CheckBox3_CheckedChanged()
+        {
+            if (this.CheckBox3.Checked)
+            {
+                this.PictureBox1.SizeMode = PictureBoxSizeMode.StretchImage;
+            }
+            else
+            {
+                this.PictureBox1.SizeMode = PictureBoxSizeMode.Normal;
+            }
+        }
+
+        private void CheckBox4_CheckedChanged()
+        {
+            if (this.CheckBox4.Checked)
+            {
+                this.PictureBox1.SizeMode = PictureBoxSizeMode.AutoSize;
+            }
+            else
+            {
+                this.PictureBox1.SizeMode = PictureBoxSizeMode.Normal;
+            }
+        }
+
+        private void clearButton_Click()
+        {
+            this.PictureBox1.Image = null;
+        }
+
+        private void clearButton_Click(object sender, EventArgs e)
+        {
+        }
+
+        /// <summary>
+        /// Value must be between 0 and 255, or Color.FromArgb throws ArgumentException. Only the
+        /// alpha changes; red, green and blue come from Colour.
+        /// </summary>
+        public Color changeAlpha(Color Colour, int Value)
+        {
+            Color color = Color.FromArgb(Value, Colour);
+            return color;
+        }
+
+        /// <summary>
+        /// selection must lie inside the bitmap's bounds and have a nonzero size, or Bitmap.Clone
+        /// throws. The result is a new bitmap that the caller must dispose.
+        /// </summary>
+        public Bitmap cropImage(Bitmap Image)
+        {
+            Bitmap bitmap = Image.Clone(this.selection, Image.PixelFormat);
+            return bitmap;
+        }
+
+        private void closeButton_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void closeButton_Click()
+        {
+            this.Close();
+        }
+
+        private void PicView_Paint1(object sender, PaintEventArgs e)
+        {
+            // The fill uses selectionColor at alpha 100 of 255, so the picture stays visible under
+            // the selection. While selection is still the default empty rectangle, this draws
+            // nothing visible but still writes a "0x0" label at the form's top-left corner.
+            e.Graphics.FillRectangle((Brush)new SolidBrush(this.changeAlpha(this.selectionColor, 100)), this.selection);
+            e.Graphics.DrawRectangle(new Pen((Brush)new SolidBrush(this.selectionColor), (float)this.borderSize), this.selection);
+            // The label is drawn at the selection's top-left corner in form coordinates, not
+            // PictureBox1 coordinates.
+            e.Graphics.DrawString(Conversions.ToString(this.selection.Width) + "x" + Conversions.ToString(this.selection.Height), new Font("Arial", 10f, FontStyle.Regular), Brushes.Aquamarine, (float)this.selection.X, (float)this.selection.Y);
+        }
+
+        private void FlowLayoutPanel1_Paint(object sender, PaintEventArgs e)
+        {
+        }
+
+        private void PictureBox1_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void Showpicbutton_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void Showpicbutton_Click()
+        {
+            if (this.OpenFileDialog1.ShowDialog() == DialogResult.OK)
+            {
+                // This call is not wrapped in a try block, so an unreadable or non-image file
+                // throws from the click.
+                this.PictureBox1.Load(this.OpenFileDialog1.FileName);
+            }
+        }
+
+        private void TableLayoutPanel1_Paint(object sender, PaintEventArgs e)
+        {
+        }
+
+        [DebuggerStepThrough]
+        private void OnCloseButtonClick(object sender, EventArgs e)
+        {
+            this.closeButton_Click();
+        }
+
+        [DebuggerStepThrough]
+        private void OnClearButtonClick(object sender, EventArgs e)
+        {
+            this.clearButton_Click();
+        }
+
+        [DebuggerStepThrough]
+        private void OnBackgroundButtonClick(object sender, EventArgs e)
+        {
+            this.backgroundButton_Click();
+        }
+
+        [DebuggerStepThrough]
+        private void OnShowpicbuttonClick(object sender, EventArgs e)
+        {
+            this.Showpicbutton_Click();
+        }
+
+        [DebuggerStepThrough]
+        private void OnCheckBox3CheckedChanged(object sender, EventArgs e)
+        {
+            this.CheckBox3_CheckedChanged();
+        }
+
+        [DebuggerStepThrough]
+        private void OnCheckBox4CheckedChanged(object sender, EventArgs e)
+        {
+            this.CheckBox4_CheckedChanged();
+        }
+
+        [DebuggerStepThrough]
+        private void OnCheckBox1CheckedChanged(object sender, EventArgs e)
+        {
+            this.CheckBox1_CheckedChanged();
+        }
+
+        [DebuggerStepThrough]
+        private void OnCheckBox2CheckedChanged(object sender, EventArgs e)
+        {
+            this.CheckBox2_CheckedChanged();
+        }
+    }
+
+
+}
