@@ -249,10 +249,10 @@ namespace Jupiter_Reasearch_Suite
             newForm.Dock = DockStyle.Fill;
             newForm.WebBrowser1.RegisterAsBrowser = true;
             e.ppDisp = newForm.WebBrowser1.Application;
-            newForm.Visible = true;
             // A form can only be added to another control once TopLevel is false. Without this,
             // newPage.Controls.Add throws.
             newForm.TopLevel = false;
+            newForm.Visible = true;
             newPage.Controls.Add(newForm);
             // The tab host is the default Form2 instance. Every new window and tab lands there,
             // whichever Form1 raised the event.
@@ -273,8 +273,8 @@ namespace Jupiter_Reasearch_Suite
             newForm.Dock = DockStyle.Fill;
             newForm.WebBrowser1.RegisterAsBrowser = true;
             e.ppDisp = newForm.WebBrowser1.Application;
-            newForm.Visible = true;
             newForm.TopLevel = false;
+            newForm.Visible = true;
             newPage.Controls.Add(newForm);
             My.MyProject.Forms.Form2.TabControl1.TabPages.Add(newPage);
             My.MyProject.Forms.Form2.TabControl1.SelectedTab = newPage;
@@ -290,9 +290,9 @@ namespace Jupiter_Reasearch_Suite
             Form1 newForm;
             TabPage newPage = new TabPage();
             newForm = new Form1();
-            newForm.Show();
             newForm.Dock = DockStyle.Fill;
             newForm.TopLevel = false;
+            newForm.Show();
             newPage.Controls.Add(newForm);
             My.MyProject.Forms.Form2.TabControl1.TabPages.Add(newPage);
         }
