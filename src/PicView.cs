@@ -184,6 +184,38 @@ namespace Jupiter_Reasearch_Suite
             e.Graphics.DrawString(Conversions.ToString(this.selection.Width) + "x" + Conversions.ToString(this.selection.Height), new Font("Arial", 10f, FontStyle.Regular), Brushes.Aquamarine, (float)this.selection.X, (float)this.selection.Y);
         }
 
+        private void Form1_Load(object sender, EventArgs e)
+        {
+            // The form sees keys first, so C crops even while a button has the focus.
+            this.KeyPreview = true;
+        }
+
+        /// <summary>
+        /// While Button3 is held, the selection stretches from its top-left corner to the pointer.
+        /// </summary>
+        private void PicView_MouseMove(object sender, MouseEventArgs e)
+        {
+            if (this.down)
+            {
+                this.selection.Width = e.X - this.selection.X;
+                this.selection.Height = e.Y - this.selection.Y;
+                this.Invalidate();
+            }
+        }
+
+        /// <summary>
+        /// C crops the shown picture to the selection, when the selection has a size and lies
+        /// inside the picture; otherwise nothing changes.
+        /// </summary>
+        private void PicView_KeyDown(object sender, KeyEventArgs e)
+        {
+            if (e.KeyCode == Keys.C && this.PictureBox1.Image != null && this.selection.Width > 0 && this.selection.Height > 0 && new Rectangle(Point.Empty, this.PictureBox1.Image.Size).Contains(this.selection))
+            {
+                this.bitmap = this.cropImage((Bitmap)this.PictureBox1.Image);
+                this.PictureBox1.Image = this.bitmap;
+            }
+        }
+
         private void FlowLayoutPanel1_Paint(object sender, PaintEventArgs e)
         {
         }
