@@ -107,6 +107,9 @@ namespace Jupiter_Reasearch_Suite.Tests
             Assert.Equal(new Size(40, 30), viewer.PictureBox1.Image.Size);
 
             Raise(viewer.Button3, "OnMouseDown", new MouseEventArgs(MouseButtons.Left, 1, 5, 5, 0));
+            Raise(viewer, "OnMouseMove", new MouseEventArgs(MouseButtons.Left, 0, 60, 8, 0));
+            Crop(viewer);
+            Assert.Equal(new Size(40, 30), viewer.PictureBox1.Image.Size);
             Raise(viewer, "OnMouseMove", new MouseEventArgs(MouseButtons.Left, 0, 12, 8, 0));
             Raise(viewer.Button3, "OnMouseUp", new MouseEventArgs(MouseButtons.Left, 1, 5, 5, 0));
             Raise(viewer, "OnMouseMove", new MouseEventArgs(MouseButtons.None, 0, 30, 20, 0));
