@@ -29,7 +29,10 @@ namespace Jupiter_Reasearch_Suite.Tests
 
         public void Dispose()
         {
-            My.MyProject.Forms.PicView.Dispose();
+            foreach (PicView viewer in Application.OpenForms.OfType<PicView>().ToList())
+            {
+                viewer.Dispose();
+            }
             Host.Dispose();
         }
 
