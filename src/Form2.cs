@@ -20,8 +20,8 @@ namespace Jupiter_Reasearch_Suite
             newForm.Dock = DockStyle.Fill;
             newForm.TopLevel = false;
             newForm.Show();
-            newPage.Controls.Add(newForm);
             TabControl1.TabPages.Add(newPage);
+            newPage.Controls.Add(newForm);
             TabControl1.SelectedTab = newPage;
         }
     }

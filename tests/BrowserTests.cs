@@ -19,6 +19,7 @@ namespace Jupiter_Reasearch_Suite.Tests
             Assert.Single(Host.TabControl1.TabPages);
             Assert.Same(Host.TabControl1.TabPages[0], Host.TabControl1.SelectedTab);
             Assert.True(Tab(0).Visible);
+            Assert.True(Tab(0).WebBrowser1.Bottom <= Tab(0).RichTextBox1.Top);
         }
 
         [Fact]
