@@ -176,30 +176,34 @@ namespace Jupiter_Reasearch_Suite
         {
             // The fill uses selectionColor at alpha 100 of 255, so the picture stays visible under
             // the selection. While selection is still the default empty rectangle, this draws
-            // nothing visible but still writes a "0x0" label at the form's top-left corner.
+            // nothing visible but still writes a "0x0" label at the picture's top-left corner.
             e.Graphics.FillRectangle((Brush)new SolidBrush(this.changeAlpha(this.selectionColor, 100)), this.selection);
             e.Graphics.DrawRectangle(new Pen((Brush)new SolidBrush(this.selectionColor), (float)this.borderSize), this.selection);
-            // The label is drawn at the selection's top-left corner in form coordinates, not
-            // PictureBox1 coordinates.
+            // The label is drawn at the selection's top-left corner, in PictureBox1 coordinates.
             e.Graphics.DrawString(Conversions.ToString(this.selection.Width) + "x" + Conversions.ToString(this.selection.Height), new Font("Arial", 10f, FontStyle.Regular), Brushes.Aquamarine, (float)this.selection.X, (float)this.selection.Y);
         }
 
         private void Form1_Load(object sender, EventArgs e)
         {
-            // The form sees keys first, so C crops even while a button has the focus.
+            // The form sees keys first, so C crops even while a button has the focus. Button3 has
+            // the mouse while it is held, and the selection is drawn over the picture.
             this.KeyPreview = true;
+            this.Button3.MouseMove += new MouseEventHandler(this.PicView_MouseMove);
+            this.PictureBox1.Paint += new PaintEventHandler(this.PicView_Paint1);
         }
 
         /// <summary>
-        /// While Button3 is held, the selection stretches from its top-left corner to the pointer.
+        /// While Button3 is held, the selection stretches from its top-left corner to the pointer,
+        /// taken in PictureBox1's coordinates.
         /// </summary>
         private void PicView_MouseMove(object sender, MouseEventArgs e)
         {
             if (this.down)
             {
-                this.selection.Width = e.X - this.selection.X;
-                this.selection.Height = e.Y - this.selection.Y;
-                this.Invalidate();
+                Point point = this.PictureBox1.PointToClient(((Control)sender).PointToScreen(e.Location));
+                this.selection.Width = point.X - this.selection.X;
+                this.selection.Height = point.Y - this.selection.Y;
+                this.PictureBox1.Invalidate();
             }
         }
 

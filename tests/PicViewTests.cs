@@ -97,6 +97,13 @@ namespace Jupiter_Reasearch_Suite.Tests
             typeof(Control).GetMethod("WndProc", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(viewer.Button3, new object[] { keyDown });
         }
 
+        /// <summary>Moves the mouse, which Button3 has while it is held, to a point of the picture.</summary>
+        private static void Drag(PicView viewer, int x, int y)
+        {
+            Point point = viewer.Button3.PointToClient(viewer.PictureBox1.PointToScreen(new Point(x, y)));
+            Raise(viewer.Button3, "OnMouseMove", new MouseEventArgs(MouseButtons.Left, 0, point.X, point.Y, 0));
+        }
+
         [Fact]
         public void HoldingSelectThenMovingSelectsARegionThatCCrops()
         {
@@ -107,12 +114,12 @@ namespace Jupiter_Reasearch_Suite.Tests
             Assert.Equal(new Size(40, 30), viewer.PictureBox1.Image.Size);
 
             Raise(viewer.Button3, "OnMouseDown", new MouseEventArgs(MouseButtons.Left, 1, 5, 5, 0));
-            Raise(viewer, "OnMouseMove", new MouseEventArgs(MouseButtons.Left, 0, 60, 8, 0));
+            Drag(viewer, 60, 8);
             Crop(viewer);
             Assert.Equal(new Size(40, 30), viewer.PictureBox1.Image.Size);
-            Raise(viewer, "OnMouseMove", new MouseEventArgs(MouseButtons.Left, 0, 12, 8, 0));
+            Drag(viewer, 12, 8);
             Raise(viewer.Button3, "OnMouseUp", new MouseEventArgs(MouseButtons.Left, 1, 5, 5, 0));
-            Raise(viewer, "OnMouseMove", new MouseEventArgs(MouseButtons.None, 0, 30, 20, 0));
+            Drag(viewer, 30, 20);
             Crop(viewer);
             Assert.Equal(new Size(12, 8), viewer.PictureBox1.Image.Size);
             Assert.Equal(Color.Red.ToArgb(), ((Bitmap)viewer.PictureBox1.Image).GetPixel(10, 5).ToArgb());
