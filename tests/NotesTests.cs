@@ -119,7 +119,7 @@ namespace Jupiter_Reasearch_Suite.Tests
             return dialog =>
             {
                 Control swatch = All(dialog).Where(c => c.GetType().Name == "SmallColorControl").ElementAt(index);
-                Raise(swatch, "OnMouseDown", new MouseEventArgs(MouseButtons.Left, 1, 2, 2, 0));
+                Raise(swatch, "OnClick", EventArgs.Empty);
                 int[] rgb = All(dialog).OfType<TextBox>().Skip(3).Select(box => int.Parse(box.Text)).ToArray();
                 picked(Color.FromArgb(rgb[0], rgb[1], rgb[2]));
             };
@@ -137,10 +137,10 @@ namespace Jupiter_Reasearch_Suite.Tests
             notes.FontColorToolStripMenuItem.PerformClick();
             Assert.Equal(colour.ToArgb(), notes.RichTextBox1.ForeColor.ToArgb());
 
-            Answer("OK", PickColour(17, picked => colour = picked));
+            Answer("OK", PickColour(40, picked => colour = picked));
             notes.BackgroundColorToolStripMenuItem.PerformClick();
             Assert.Equal(colour.ToArgb(), notes.RichTextBox1.BackColor.ToArgb());
-            Answer("Cancel", PickColour(19, picked => { }));
+            Answer("Cancel", PickColour(16, picked => { }));
             notes.BackgroundColorToolStripMenuItem.PerformClick();
             Assert.Equal(colour.ToArgb(), notes.RichTextBox1.BackColor.ToArgb());
         }
