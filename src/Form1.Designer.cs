@@ -254,7 +254,8 @@ namespace Jupiter_Reasearch_Suite
             //PrintNotesToolStripMenuItem
             //
             this.PrintNotesToolStripMenuItem.Name = "PrintNotesToolStripMenuItem";
-            this.PrintNotesToolStripMenuItem.ShortcutKeys = ((global::System.Windows.Forms.Keys)((global::System.Windows.Forms.Keys.P | global::System.Windows.Forms.Keys.Control)));
+            this.PrintNotesToolStripMenuItem.ShortcutKeys = ((global::System.Windows.Forms.Keys)(((global::System.Windows.Forms.Keys.P | global::System.Windows.Forms.Keys.Control) 
+            | global::System.Windows.Forms.Keys.Alt)));
             this.PrintNotesToolStripMenuItem.Size = new global::System.Drawing.Size(218, 22);
             this.PrintNotesToolStripMenuItem.Text = "Print Notes";
             //
@@ -920,17 +921,14 @@ namespace Jupiter_Reasearch_Suite
             set
             {
                 global::System.EventHandler value2 = this.SaveAsToolStripMenuItem_Click_1;
-                global::System.EventHandler value3 = this.SaveAsToolStripMenuItem_Click;
                 if (_SaveAsToolStripMenuItem != null)
                 {
                     _SaveAsToolStripMenuItem.Click -= value2;
-                    _SaveAsToolStripMenuItem.Click -= value3;
                 }
                 _SaveAsToolStripMenuItem = value;
                 if (_SaveAsToolStripMenuItem != null)
                 {
                     _SaveAsToolStripMenuItem.Click += value2;
-                    _SaveAsToolStripMenuItem.Click += value3;
                 }
             }
         }

@@ -58,17 +58,17 @@ namespace Jupiter_Reasearch_Suite
             // the file and encodes it as UTF-8.
             if (SaveFileDialog1.FileName != "")
             {
-                StreamWriter oStreamWriter = new StreamWriter(SaveFileDialog1.FileName);
-                oStreamWriter.Write(RichTextBox1.Text);
-                oStreamWriter.Close();
+                using (StreamWriter oStreamWriter = new StreamWriter(SaveFileDialog1.FileName))
+                {
+                    oStreamWriter.Write(RichTextBox1.Text);
+                }
             }
         }
 
         private void OpenToolStripMenuItem_Click(object sender, EventArgs e)
         {
             string strdata = "";
-            OpenFileDialog1.ShowDialog();
-            if (OpenFileDialog1.FileName != "")
+            if (OpenFileDialog1.ShowDialog() == DialogResult.OK)
             {
                 try
                 {
@@ -84,8 +84,9 @@ namespace Jupiter_Reasearch_Suite
                     }
                     RichTextBox1.Text = strdata;
                 }
-                catch (Exception)
+                catch (Exception ex)
                 {
+                    Interaction.MsgBox(ex.Message);
                 }
                 finally
                 {
@@ -97,15 +98,18 @@ namespace Jupiter_Reasearch_Suite
         private void SaveAsToolStripMenuItem_Click_1(object sender, EventArgs e)
         {
             // Filter entries come in description|pattern pairs.
-            SaveFileDialog1.Filter = "rtf (*.rtf) |*.txt |doc(*.doc)|";
-            SaveFileDialog1.ShowDialog();
-            if (SaveFileDialog1.FileName != "")
+            SaveFileDialog1.Filter = "rtf (*.rtf)|*.rtf|doc (*.doc)|*.doc";
+            if (SaveFileDialog1.ShowDialog() == DialogResult.OK)
             {
-                FileSystem.FileOpen(1, SaveFileDialog1.FileName, OpenMode.Output, OpenAccess.Default, OpenShare.Default, -1);
-                // PrintLine appends a newline after the text, so each save adds one trailing line
-                // ending.
-                FileSystem.PrintLine(1, RichTextBox1.Text);
-                FileSystem.FileClose(new int[] { 1 });
+                try
+                {
+                    FileSystem.FileOpen(1, SaveFileDialog1.FileName, OpenMode.Output, OpenAccess.Default, OpenShare.Default, -1);
+                    FileSystem.Print(1, RichTextBox1.Text);
+                }
+                finally
+                {
+                    FileSystem.FileClose(new int[] { 1 });
+                }
             }
         }
 
@@ -114,10 +118,21 @@ namespace Jupiter_Reasearch_Suite
             PrintDialog pd = new PrintDialog();
             try
             {
-                pd.ShowDialog();
-                // The text shows the dialog's PrintToFile flag ("True" or "False") and replaces
-                // the notes. Nothing is sent to a printer.
-                RichTextBox1.Text = Conversions.ToString(pd.PrintToFile);
+                // On OK the notes are printed as they stand, page after page, and are left unchanged.
+                string left = RichTextBox1.Text;
+                pd.Document = new System.Drawing.Printing.PrintDocument();
+                pd.Document.PrintPage += (s, page) =>
+                {
+                    int chars, lines;
+                    page.Graphics.MeasureString(left, RichTextBox1.Font, page.MarginBounds.Size, StringFormat.GenericDefault, out chars, out lines);
+                    page.Graphics.DrawString(left.Substring(0, chars), RichTextBox1.Font, Brushes.Black, page.MarginBounds, StringFormat.GenericDefault);
+                    left = left.Substring(chars);
+                    page.HasMorePages = left != "";
+                };
+                if (pd.ShowDialog() == DialogResult.OK)
+                {
+                    pd.Document.Print();
+                }
             }
             catch (Exception)
             {
@@ -186,10 +201,11 @@ namespace Jupiter_Reasearch_Suite
             ColorDialog FontColorDialog = new ColorDialog();
             try
             {
-                FontColorDialog.ShowDialog();
-                // The colour is applied whatever the dialog result, so Cancel applies the dialog's
-                // current colour.
-                RichTextBox1.ForeColor = FontColorDialog.Color;
+                // The colour is applied only on OK, so Cancel keeps the current colour.
+                if (FontColorDialog.ShowDialog() == DialogResult.OK)
+                {
+                    RichTextBox1.ForeColor = FontColorDialog.Color;
+                }
             }
             catch (Exception)
             {
@@ -220,9 +236,11 @@ namespace Jupiter_Reasearch_Suite
             FontDialog fontDialog = new FontDialog();
             try
             {
-                fontDialog.ShowDialog();
-                // The font is applied even on Cancel, and then uses the dialog's default font.
-                RichTextBox1.Font = fontDialog.Font;
+                // The font is applied only on OK, so Cancel keeps the current font.
+                if (fontDialog.ShowDialog() == DialogResult.OK)
+                {
+                    RichTextBox1.Font = fontDialog.Font;
+                }
             }
             catch (Exception)
             {
@@ -361,9 +379,10 @@ namespace Jupiter_Reasearch_Suite
         {
             if (SaveFileDialog1.FileName != "")
             {
-                StreamWriter oStreamWriter = new StreamWriter(SaveFileDialog1.FileName);
-                oStreamWriter.Write(RichTextBox1.Text);
-                oStreamWriter.Close();
+                using (StreamWriter oStreamWriter = new StreamWriter(SaveFileDialog1.FileName))
+                {
+                    oStreamWriter.Write(RichTextBox1.Text);
+                }
             }
         }
 

@@ -34,10 +34,10 @@ namespace Jupiter_Reasearch_Suite.Tests
             notes.OpenToolStripMenuItem.PerformClick();
             Assert.Equal(new[] { "one", "two", "" }, notes.RichTextBox1.Lines);
 
-            notes.OpenFileDialog1.FileName = "";
+            notes.RichTextBox1.Text = "kept";
             Answer("Cancel");
             notes.OpenToolStripMenuItem.PerformClick();
-            Assert.Equal(new[] { "one", "two", "" }, notes.RichTextBox1.Lines);
+            Assert.Equal("kept", notes.RichTextBox1.Text);
         }
 
         [Fact]
@@ -55,14 +55,24 @@ namespace Jupiter_Reasearch_Suite.Tests
             notes.RichTextBox1.Text = "second";
             notes.SaveToolStripMenuItem.PerformClick();
             Assert.Equal("second", File.ReadAllText(file));
+            notes.RichTextBox1.Text = "third";
+            Answer("Cancel");
+            notes.SaveAsToolStripMenuItem.PerformClick();
+            Assert.Equal("second", File.ReadAllText(file));
         }
 
         [Fact]
-        public void PrintNotesShowsThePrintToFileFlagAndPrintPreviewOpens()
+        public void PrintNotesPrintsOnlyOnOkAndKeepsTheNotesAndPrintPreviewOpens()
         {
+            int jobs = PrintJobs();
+            notes.RichTextBox1.Text = "Print me";
             Answer("Cancel");
             notes.PrintNotesToolStripMenuItem.PerformClick();
-            Assert.Equal("False", notes.RichTextBox1.Text);
+            Assert.Equal(jobs, PrintJobs());
+            Answer("OK");
+            notes.PrintNotesToolStripMenuItem.PerformClick();
+            Assert.Equal(jobs + 1, PrintJobs());
+            Assert.Equal("Print me", notes.RichTextBox1.Text);
 
             PrintPreviewDialog preview = null;
             Answer(null, dialog => preview = Application.OpenForms.OfType<PrintPreviewDialog>().Single());

@@ -87,6 +87,15 @@ namespace Jupiter_Reasearch_Suite.Tests
             return dialog => All(dialog).OfType<ComboBox>().ElementAt(1).Text = path;
         }
 
+        /// <summary>Counts the print jobs, done or waiting, that the print service knows of.</summary>
+        protected static int PrintJobs()
+        {
+            System.Diagnostics.Process lpstat = System.Diagnostics.Process.Start(new System.Diagnostics.ProcessStartInfo("lpstat", "-W all -o") { RedirectStandardOutput = true, UseShellExecute = false });
+            string jobs = lpstat.StandardOutput.ReadToEnd();
+            lpstat.WaitForExit();
+            return jobs.Split('\n').Count(line => line != "");
+        }
+
         protected static string Printed(Action action)
         {
             System.IO.TextWriter console = Console.Out;
