@@ -303,7 +303,16 @@ namespace Jupiter_Reasearch_Suite
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
+                EventHandler handler = new EventHandler(this.OnCheckBox1CheckedChanged);
+                if (this._CheckBox1 != null)
+                {
+                    this._CheckBox1.CheckedChanged -= handler;
+                }
                 this._CheckBox1 = value;
+                if (this._CheckBox1 != null)
+                {
+                    this._CheckBox1.CheckedChanged += handler;
+                }
             }
         }
 
@@ -316,17 +325,14 @@ namespace Jupiter_Reasearch_Suite
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler handler = new EventHandler(this.OnCheckBox1CheckedChanged);
                 EventHandler handler2 = new EventHandler(this.OnCheckBox2CheckedChanged);
                 if (this._CheckBox2 != null)
                 {
-                    this._CheckBox2.CheckedChanged -= handler;
                     this._CheckBox2.CheckedChanged -= handler2;
                 }
                 this._CheckBox2 = value;
                 if (this._CheckBox2 != null)
                 {
-                    this._CheckBox2.CheckedChanged += handler;
                     this._CheckBox2.CheckedChanged += handler2;
                 }
             }

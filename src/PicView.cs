@@ -25,7 +25,13 @@ namespace Jupiter_Reasearch_Suite
             try
             {
                 PrintDialog dialog2 = dialog1;
-                dialog2.ShowDialog();
+                // On OK the shown picture is printed at the page's top-left margin.
+                dialog2.Document = new System.Drawing.Printing.PrintDocument();
+                dialog2.Document.PrintPage += (s, page) => page.Graphics.DrawImage(PictureBox1.Image, page.MarginBounds.Location);
+                if (dialog2.ShowDialog() == DialogResult.OK)
+                {
+                    dialog2.Document.Print();
+                }
                 // This stores "True" or "False" from the dialog's print-to-file option in the
                 // picture box's Text.
                 PictureBox1.Text = Conversions.ToString(dialog2.PrintToFile);
@@ -78,13 +84,9 @@ namespace Jupiter_Reasearch_Suite
             this.down = false;
         }
 
-        /// <summary>
-        /// This runs from CheckBox2's CheckedChanged, just before CheckBox2_CheckedChanged. It
-        /// tests CheckBox2, not CheckBox1, and the later handler always overwrites its SizeMode.
-        /// </summary>
         private void CheckBox1_CheckedChanged()
         {
-            if (this.CheckBox2.Checked)
+            if (this.CheckBox1.Checked)
             {
                 this.PictureBox1.SizeMode = PictureBoxSizeMode.StretchImage;
             }
@@ -177,10 +179,15 @@ namespace Jupiter_Reasearch_Suite
             // The fill uses selectionColor at alpha 100 of 255, so the picture stays visible under
             // the selection. While selection is still the default empty rectangle, this draws
             // nothing visible but still writes a "0x0" label at the picture's top-left corner.
-            e.Graphics.FillRectangle((Brush)new SolidBrush(this.changeAlpha(this.selectionColor, 100)), this.selection);
-            e.Graphics.DrawRectangle(new Pen((Brush)new SolidBrush(this.selectionColor), (float)this.borderSize), this.selection);
-            // The label is drawn at the selection's top-left corner, in PictureBox1 coordinates.
-            e.Graphics.DrawString(Conversions.ToString(this.selection.Width) + "x" + Conversions.ToString(this.selection.Height), new Font("Arial", 10f, FontStyle.Regular), Brushes.Aquamarine, (float)this.selection.X, (float)this.selection.Y);
+            using (SolidBrush fill = new SolidBrush(this.changeAlpha(this.selectionColor, 100)))
+            using (Pen border = new Pen(this.selectionColor, (float)this.borderSize))
+            using (Font font = new Font("Arial", 10f, FontStyle.Regular))
+            {
+                e.Graphics.FillRectangle(fill, this.selection);
+                e.Graphics.DrawRectangle(border, this.selection);
+                // The label is drawn at the selection's top-left corner, in PictureBox1 coordinates.
+                e.Graphics.DrawString(Conversions.ToString(this.selection.Width) + "x" + Conversions.ToString(this.selection.Height), font, Brushes.Aquamarine, (float)this.selection.X, (float)this.selection.Y);
+            }
         }
 
         private void Form1_Load(object sender, EventArgs e)

@@ -79,15 +79,23 @@ namespace Jupiter_Reasearch_Suite.Tests
             Assert.Equal(PictureBoxSizeMode.AutoSize, viewer.PictureBox1.SizeMode);
             viewer.CheckBox3.Checked = false;
             Assert.Equal(PictureBoxSizeMode.Normal, viewer.PictureBox1.SizeMode);
+            viewer.CheckBox1.Checked = true;
+            Assert.Equal(PictureBoxSizeMode.StretchImage, viewer.PictureBox1.SizeMode);
         }
 
         [Fact]
-        public void PrintStoresThePrintToFileFlag()
+        public void PrintPrintsThePictureOnlyOnOkAndStoresThePrintToFileFlag()
         {
             PicView viewer = Open();
+            viewer.PictureBox1.Image = Picture();
+            int jobs = PrintJobs();
             Answer("Cancel");
             viewer.Button1.PerformClick();
             Assert.Equal("False", viewer.PictureBox1.Text);
+            Assert.Equal(jobs, PrintJobs());
+            Answer("OK");
+            viewer.Button1.PerformClick();
+            Assert.Equal(jobs + 1, PrintJobs());
         }
 
         /// <summary>Presses C while Button3 has the focus: the key reaches the form through its key preview.</summary>
