@@ -1439,7 +1439,7 @@ namespace Jupiter_Reasearch_Suite
             [MethodImpl(MethodImplOptions.Synchronized), global::System.Diagnostics.DebuggerNonUserCode()]
             set
             {
-                global::AxSHDocVw.DWebBrowserEvents2_NavigateComplete2EventHandler value2 = this.WebBrowser2_NavigateComplete2;
+                global::AxSHDocVw.DWebBrowserEvents2_NavigateComplete2EventHandler value2 = this.WebBrowser1_NavigateComplete2;
                 global::AxSHDocVw.DWebBrowserEvents2_NewWindow2EventHandler value3 = this.WebBrowser1_NewWindow2;
                 global::AxSHDocVw.DWebBrowserEvents2_NewWindow3EventHandler value4 = this.WebBrowser1_NewWindow3;
                 global::System.EventHandler value5 = this.WebBrowser1_Enter;

@@ -320,7 +320,7 @@ namespace Jupiter_Reasearch_Suite
         /// address box. Parent is null when this form is top level, as the startup instance may be,
         /// so the first line would then throw.
         /// </summary>
-        private void WebBrowser2_NavigateComplete2(object sender, DWebBrowserEvents2_NavigateComplete2Event e)
+        private void WebBrowser1_NavigateComplete2(object sender, DWebBrowserEvents2_NavigateComplete2Event e)
         {
             Parent.Text = WebBrowser1.LocationName;
             My.MyProject.Forms.Form2.Text = WebBrowser1.LocationName; TextBox2.Text = WebBrowser1.LocationURL;

@@ -53,7 +53,7 @@ namespace Jupiter_Reasearch_Suite
         // Methods
         public PicView()
         {
-            this.Load += new EventHandler(this.Form1_Load);
+            this.Load += new EventHandler(this.PicView_Load);
             this.MouseMove += new MouseEventHandler(this.PicView_MouseMove);
             this.Paint += new PaintEventHandler(this.PicView_Paint1);
             this.KeyDown += new KeyEventHandler(this.PicView_KeyDown);

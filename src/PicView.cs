@@ -190,7 +190,7 @@ namespace Jupiter_Reasearch_Suite
             }
         }
 
-        private void Form1_Load(object sender, EventArgs e)
+        private void PicView_Load(object sender, EventArgs e)
         {
             // The form sees keys first, so C crops even while a button has the focus. Button3 has
             // the mouse while it is held, and the selection is drawn over the picture.
