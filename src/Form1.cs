@@ -2,7 +2,6 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 using System.IO;
-using System.Runtime.CompilerServices;
 using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
 using AxSHDocVw;
@@ -143,17 +142,15 @@ namespace Jupiter_Reasearch_Suite
         {
             // The SAPI voice is created by ProgID at run time, so no speech library reference is
             // needed. Speak runs synchronously by default, so the UI blocks until reading ends.
-            object spvoice = RuntimeHelpers.GetObjectValue(Interaction.CreateObject("sapi.spvoice", ""));
-            object objectValue = RuntimeHelpers.GetObjectValue(spvoice);
-            string MethodName = "Speak";
+            object spvoice = Interaction.CreateObject("sapi.spvoice", "");
             object[] Args = new object[] { RichTextBox1.Text };
             // The argument is passed by reference (CopyBack true), so whatever the call writes
             // back is copied into the notes text below.
             bool[] CopyBack = new bool[] { true };
-            NewLateBinding.LateCall(objectValue, null, MethodName, Args, null, null, CopyBack, true);
+            NewLateBinding.LateCall(spvoice, null, "Speak", Args, null, null, CopyBack, true);
             if (CopyBack[0])
             {
-                RichTextBox1.Text = (string)Conversions.ChangeType(RuntimeHelpers.GetObjectValue(Args[0]), typeof(string));
+                RichTextBox1.Text = (string)Conversions.ChangeType(Args[0], typeof(string));
             }
         }
 

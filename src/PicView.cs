@@ -20,29 +20,26 @@ namespace Jupiter_Reasearch_Suite
         {
             // The dialog is created here rather than taken from PrintDialog1, so settings chosen
             // in it do not persist between clicks.
-            PrintDialog dialog1 = new PrintDialog();
+            PrintDialog dialog = new PrintDialog();
 
             try
             {
-                PrintDialog dialog2 = dialog1;
                 // On OK the shown picture is printed at the page's top-left margin.
-                dialog2.Document = new System.Drawing.Printing.PrintDocument();
-                dialog2.Document.PrintPage += (s, page) => page.Graphics.DrawImage(PictureBox1.Image, page.MarginBounds.Location);
-                if (dialog2.ShowDialog() == DialogResult.OK)
+                dialog.Document = new System.Drawing.Printing.PrintDocument();
+                dialog.Document.PrintPage += (s, page) => page.Graphics.DrawImage(PictureBox1.Image, page.MarginBounds.Location);
+                if (dialog.ShowDialog() == DialogResult.OK)
                 {
-                    dialog2.Document.Print();
+                    dialog.Document.Print();
                 }
                 // This stores "True" or "False" from the dialog's print-to-file option in the
                 // picture box's Text.
-                PictureBox1.Text = Conversions.ToString(dialog2.PrintToFile);
+                PictureBox1.Text = Conversions.ToString(dialog.PrintToFile);
             }
-            catch (Exception exception1)
+            catch (Exception ex)
             {
                 // Any exception from the dialog is recorded with ProjectData and then cleared, so
                 // the click ends silently.
-                Exception exc = exception1;
-                ProjectData.SetProjectError(exc);
-                Exception exception = exc;
+                ProjectData.SetProjectError(ex);
                 ProjectData.ClearProjectError();
             }
         }
@@ -151,8 +148,7 @@ namespace Jupiter_Reasearch_Suite
         /// </summary>
         public Color changeAlpha(Color Colour, int Value)
         {
-            Color color = Color.FromArgb(Value, Colour);
-            return color;
+            return Color.FromArgb(Value, Colour);
         }
 
         /// <summary>
@@ -161,8 +157,7 @@ namespace Jupiter_Reasearch_Suite
         /// </summary>
         public Bitmap cropImage(Bitmap Image)
         {
-            Bitmap bitmap = Image.Clone(this.selection, Image.PixelFormat);
-            return bitmap;
+            return Image.Clone(this.selection, Image.PixelFormat);
         }
 
         private void closeButton_Click(object sender, EventArgs e)
@@ -180,13 +175,13 @@ namespace Jupiter_Reasearch_Suite
             // the selection. While selection is still the default empty rectangle, this draws
             // nothing visible but still writes a "0x0" label at the picture's top-left corner.
             using (SolidBrush fill = new SolidBrush(this.changeAlpha(this.selectionColor, 100)))
-            using (Pen border = new Pen(this.selectionColor, (float)this.borderSize))
+            using (Pen border = new Pen(this.selectionColor, this.borderSize))
             using (Font font = new Font("Arial", 10f, FontStyle.Regular))
             {
                 e.Graphics.FillRectangle(fill, this.selection);
                 e.Graphics.DrawRectangle(border, this.selection);
                 // The label is drawn at the selection's top-left corner, in PictureBox1 coordinates.
-                e.Graphics.DrawString(Conversions.ToString(this.selection.Width) + "x" + Conversions.ToString(this.selection.Height), font, Brushes.Aquamarine, (float)this.selection.X, (float)this.selection.Y);
+                e.Graphics.DrawString(Conversions.ToString(this.selection.Width) + "x" + Conversions.ToString(this.selection.Height), font, Brushes.Aquamarine, this.selection.X, this.selection.Y);
             }
         }
 
