@@ -11,7 +11,6 @@ namespace Jupiter_Reasearch_Suite
     [DesignerGenerated]
     public partial class PicView : Form
     {
-        // Fields
         private IContainer components;
         [AccessedThroughProperty("TableLayoutPanel1")]
         private TableLayoutPanel _TableLayoutPanel1;
@@ -50,7 +49,6 @@ namespace Jupiter_Reasearch_Suite
         [AccessedThroughProperty("Button2")]
         private Button _Button2;
 
-        // Methods
         public PicView()
         {
             this.Load += new EventHandler(this.PicView_Load);
@@ -189,7 +187,6 @@ namespace Jupiter_Reasearch_Suite
             base.ResumeLayout(false);
         }
 
-        // Properties
         internal virtual Button backgroundButton
         {
             get

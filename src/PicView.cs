@@ -8,14 +8,13 @@ namespace Jupiter_Reasearch_Suite
 {
     public partial class PicView : Form
     {
-        // Fields
         private Rectangle selection;
         private bool down;
         private OpenFileDialog filedialog;
         private Bitmap bitmap;
         private Color selectionColor;
         private int borderSize;
-        // Methods
+
         private void Button1_Click(object sender, EventArgs e)
         {
             // The dialog is created here rather than taken from PrintDialog1, so settings chosen
